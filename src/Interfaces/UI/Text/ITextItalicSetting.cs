@@ -1,0 +1,6 @@
+namespace CYDAVIK.FacadeService.Unity.V1.Interfaces.UI.Text
+{
+    public interface ITextItalicSetting : ITextSetting<bool>
+    {
+    }
+}
