@@ -16,7 +16,7 @@ namespace Tests
         }
 
         [Fact]
-        public void GetSettingForGivesANewBoundSettingOnTheText()
+        public void GetSettingForGivesANewBoundSettingOnTheTextOrNullAndBindingAgainReplaces()
         {
             var service = new TextSettingService();
             service.BindSetting<ITextBoldSetting, TextBoldSetting, UnityEngine.UI.Text>();
@@ -27,15 +27,6 @@ namespace Tests
             Assert.IsType<TextBoldSetting>(setting);
             Assert.Same(text, setting.Text);
             Assert.NotSame(setting, service.GetSettingFor<ITextBoldSetting>(text));
-        }
-
-        [Fact]
-        public void GetSettingForGivesNullWhenNothingIsBoundAndBindingAgainReplaces()
-        {
-            var service = new TextSettingService();
-            service.BindSetting<ITextBoldSetting, TextBoldSetting, UnityEngine.UI.Text>();
-            var text = Wrap(new GameObject("Label").AddComponent<UnityEngine.UI.Text>());
-
             Assert.Null(service.GetSettingFor<ITextItalicSetting>(text));
             Assert.Null(service.GetSettingFor<ITextBoldSetting>(Wrap(new GameObject("Derived").AddComponent<DerivedText>())));
             Assert.Null(service.GetSettingFor<ITextBoldSetting>(new TextFacade(null)));
