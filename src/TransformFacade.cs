@@ -109,18 +109,18 @@ namespace CYDAVIK.FacadeService.Unity.V1.Core
 
         /// <summary>
         /// Stores the facade itself as the cached parent. The target must be a Unity Transform, or
-        /// the cast throws.
+        /// the cast throws; null detaches the transform to the root.
         /// </summary>
         public void SetParent(ITransform transform)
         {
             _parent = transform;
-            _transform.SetParent((Transform) transform.Target);
+            _transform.SetParent(transform != null ? (Transform) transform.Target : null);
         }
 
         public void SetParent(ITransform transform, bool worldPositionStays)
         {
             _parent = transform;
-            _transform.SetParent((Transform) transform.Target, worldPositionStays);
+            _transform.SetParent(transform != null ? (Transform) transform.Target : null, worldPositionStays);
         }
         #endregion
 

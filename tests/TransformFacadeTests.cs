@@ -55,6 +55,16 @@ namespace Tests
             Assert.Same(b.Target, unityChild.parent);
             Assert.Equal(1, b.ChildCount);
             Assert.Equal(0, a.ChildCount);
+
+            child.SetParent(null);
+            Assert.Null(child.Parent);
+            Assert.Null(unityChild.parent);
+            Assert.Equal(0, b.ChildCount);
+
+            a.AddAsChild(child);
+            child.SetParent(null, false);
+            Assert.Null(child.Parent);
+            Assert.Null(unityChild.parent);
         }
 
         [Fact]
