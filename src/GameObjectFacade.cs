@@ -62,8 +62,7 @@ namespace CYDAVIK.FacadeService.Unity.V1.Core
 
         public object[] GetComponents(System.Type type)
         {
-            object[] components = _gameObject.GetComponents(type);
-            return components;
+            return _gameObject.GetComponents(type);
         }
 
         public T[] GetComponentsInChildren<T>()
@@ -73,8 +72,7 @@ namespace CYDAVIK.FacadeService.Unity.V1.Core
 
         public object[] GetComponentsInChildren(System.Type type)
         {
-            object[] components =  _gameObject.GetComponentsInChildren(type);
-            return components;
+            return _gameObject.GetComponentsInChildren(type);
         }
 
         /// <summary>
